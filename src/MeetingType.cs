@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class MeetingType
+    {
+        public int Id { get; set; }
+    }
+}

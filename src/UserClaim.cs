@@ -1,0 +1,6 @@
+namespace Models
+{
+    public partial class UserClaim
+    {
+    }
+}
