@@ -10,8 +10,8 @@ namespace Models
         /// string name in the config file or otherwise as a database name; callers may pass a full
         /// connection string instead.
         /// </summary>
-        public Entity(string DbConnection = "Entity")
-            : base(DbConnection)
+        public Entity(string nameOrConnectionString = "Entity")
+            : base(nameOrConnectionString)
         {
         }
     
